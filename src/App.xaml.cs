@@ -1,0 +1,6 @@
+using System.Windows;
+
+namespace Turbo_C__ {
+    public partial class App : Application {
+    }
+}
